@@ -292,6 +292,7 @@ namespace Rigs
 		#region Setups
 		private void tabRigs_Enter(object sender, EventArgs e)
 		{
+			if (ActiveControl != tabControl_setups || !tabControl_setups.Focused) return;
 			dgvEditRigs_Load();
 		}
 
@@ -349,7 +350,7 @@ namespace Rigs
 			{
 				if (dgv_eRigs.Columns[iCol].Name == "eRigName")
 				{
-					string rigName = (string)dgv_eRigs.Rows[iRow].Cells["eRigName"].Value;
+					string rigName = (string)dgv_eRigs.Rows[iRow].Cells["eRigName"].EditedFormattedValue;
 					if (rigName.Trim() != "") addRig = true;
 				}
 			}
@@ -395,6 +396,7 @@ namespace Rigs
 
         private void tabCoins_Enter(object sender, EventArgs e)
         {
+			if (ActiveControl != tabControl_setups || !tabControl_setups.Focused) return;
 			dgv_eCoins.Rows.Clear();
 			foreach(Coin coin in Coins.coinList)
             {
@@ -430,7 +432,7 @@ namespace Rigs
 			{
 				if (dgv_eCoins.Columns[iCol].Name == "eCoin")
 				{
-					string coinName = (string)dgv_eCoins.Rows[iRow].Cells["eCoin"].Value;
+					string coinName = (string)dgv_eCoins.Rows[iRow].Cells["eCoin"].EditedFormattedValue;
 					if (coinName.Trim() != "") addCoin = true;
 				}
 			}
@@ -467,6 +469,7 @@ namespace Rigs
 		#region wallet tab
 		private void tabPage_coinWallet_Enter(object sender, EventArgs e)
 		{
+			if (ActiveControl != tabControl_coin || !tabControl_coin.Focused) return;
 			load_dgv_eWallet();
 		}
 
@@ -507,7 +510,7 @@ namespace Rigs
 			{
 				if (dgv_eWallet.Columns[iCol].Name == "ewCoin")
 				{
-					string addrsCoin = (string)dgv_eWallet.Rows[iRow].Cells["ewCoin"].Value;
+					string addrsCoin = (string)dgv_eWallet.Rows[iRow].Cells["ewCoin"].EditedFormattedValue;
 					if (addrsCoin.Trim() != "") addCoinAddress = true;
 				}
 			}
