@@ -685,6 +685,7 @@ namespace Rigs
 				if (IP == _IP)
 				{
 					row.Cells["IP"].Style.BackColor = colour;
+					dgv_Rigs.Invalidate();
 					
 				}
 			}
@@ -698,6 +699,7 @@ namespace Rigs
 				if (IP == _IP)
 				{
 					row.Cells["Rig"].Style.BackColor = colour;
+					dgv_Rigs.Invalidate();
 
 				}
 			}

@@ -79,3 +79,21 @@ static class FormDriver
 			form.Call(grid + "_CellMouseClick", new DataGridViewCellMouseEventArgs(col, row, 1, 1, new MouseEventArgs(button, 1, 1, 1, 0)));
 	}
 }
+
+// The rig stand-in's home (stubs/rig/start-rig.sh), laid back to its first state before each test.
+static class RigHome
+{
+	public const string Folder = "/srv/rig/";
+
+	public static void Reset()
+	{
+		File.WriteAllText(Folder + "System_Config", "COIN=\"ETC\"\nPOWERLIMIT_WATTS=100\n");
+		File.Delete(Folder + "pxa_state");
+		File.Delete(Folder + "requests");
+	}
+
+	public static string Read(string file)
+	{
+		return File.Exists(Folder + file) ? File.ReadAllText(Folder + file) : null;
+	}
+}
