@@ -749,7 +749,7 @@ namespace Rigs
                 {
 					if (a.Code == coin.Code)
                     {
-						
+						tnPWallet.Nodes.Add(a.Address);
                     }
                 }
 			}

@@ -98,6 +98,34 @@ public class ListsTests : FormTest
 	}
 
 	[Fact]
+	public void ConfigTreeHangsEachAddressUnderItsCoinsPrimaryWallet()
+	{
+		CoinsList coins = new CoinsList();
+		coins.coinList.Add(new Coin { Name = "Ravencoin", Code = "RVN" });
+		coins.coinList.Add(new Coin { Name = "Ergo", Code = "ERG" });
+		coins.saveCoins();
+		CoinAddressList addresses = new CoinAddressList();
+		addresses.coinAddressList.Add(new CoinAddress { Code = "RVN", Address = "R1" });
+		addresses.coinAddressList.Add(new CoinAddress { Code = "XXX", Address = "stray" });
+		addresses.coinAddressList.Add(new CoinAddress { Code = "RVN", Address = "R2" });
+		addresses.coinAddressList.Add(new CoinAddress { Code = "ERG", Address = "E1" });
+		addresses.saveCoinAddresses();
+		using (frmRigs form = Start())
+		{
+			form.Call("tabControl_setups_Enter", System.EventArgs.Empty);
+			TreeNode root = form.Find<TreeView>("tv_CoinConfig").Nodes.Cast<TreeNode>().Single();
+			Assert.Equal(new[] { "Ravencoin", "Ergo" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+			Assert.Equal(new[] { "R1", "R2" }, Wallet(root.Nodes[0]));
+			Assert.Equal(new[] { "E1" }, Wallet(root.Nodes[1]));
+		}
+	}
+
+	static string[] Wallet(TreeNode coin)
+	{
+		return coin.Nodes[1].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+	}
+
+	[Fact]
 	public void AMissingFileLoadsAsAnEmptyList()
 	{
 		RigList rigs = new RigList();
