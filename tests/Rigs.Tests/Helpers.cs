@@ -78,6 +78,11 @@ static class FormDriver
 		else
 			form.Call(grid + "_CellMouseClick", new DataGridViewCellMouseEventArgs(col, row, 1, 1, new MouseEventArgs(button, 1, 1, 1, 0)));
 	}
+
+	public static void ClickTickHeader(this Form form)
+	{
+		form.Call("dgv_Rigs_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+	}
 }
 
 // The rig stand-in's home (stubs/rig/start-rig.sh), laid back to its first state before each test.

@@ -90,9 +90,9 @@ public class ListsTests : FormTest
 			Assert.Equal(new object[] { false, true }, rigs.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["T"].Value));
 			form.ClickCell("dgv_Rigs", "T", 1);
 			Assert.Equal(false, rigs.Rows[1].Cells["T"].Value);
-			form.Call("dgv_Rigs_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+			form.ClickTickHeader();
 			Assert.Equal(new object[] { true, true }, rigs.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["T"].Value));
-			form.Call("dgv_Rigs_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+			form.ClickTickHeader();
 			Assert.Equal(new object[] { false, false }, rigs.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["T"].Value));
 		}
 	}

@@ -20,7 +20,7 @@ public class RigCommandTests : FormTest
 		coins.coinList.Add(new Coin { Name = "Ravencoin", Code = "RVN", Algo = "kawpow" });
 		coins.saveCoins();
 		frmRigs form = Start();
-		form.Call("dgv_Rigs_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+		form.ClickTickHeader();
 		return form;
 	}
 
