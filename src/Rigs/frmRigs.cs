@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Chilkat;
 
@@ -575,7 +576,7 @@ namespace Rigs
 		{
 			Color yellow;
 			yellow = Color.Yellow;
-			string strCoin = cb_ccCoins.Text;
+			string strCoin = Coins.coinList.FirstOrDefault(c => c.Name == cb_ccCoins.Text)?.Code ?? cb_ccCoins.Text;
 			int power = 0;
 			if (cb_sendPower.Checked) power = tb_Power.Text.ToInt32(0);
 			foreach (DataGridViewRow row in dgv_Rigs.Rows)

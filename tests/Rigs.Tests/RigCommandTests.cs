@@ -43,9 +43,9 @@ public class RigCommandTests : FormTest
 			form.Find<TextBox>("tb_Power").Text = "120";
 			form.Find<Button>("b_SendCoinChangeA").PerformClick();
 
-			Assert.Equal("COIN=\"Ravencoin\"\nPOWERLIMIT_WATTS=120\n", RigHome.Read("System_Config"));
-			Assert.Equal("started Ravencoin\n", RigHome.Read("pxa_state"));
-			Assert.Equal(new[] { "./bin/pxa stop", "sed -i '/COIN=/s/\".*\"/\"Ravencoin\"/' System_Config",
+			Assert.Equal("COIN=\"RVN\"\nPOWERLIMIT_WATTS=120\n", RigHome.Read("System_Config"));
+			Assert.Equal("started RVN\n", RigHome.Read("pxa_state"));
+			Assert.Equal(new[] { "./bin/pxa stop", "sed -i '/COIN=/s/\".*\"/\"RVN\"/' System_Config",
 				"sed -i 's/\\POWERLIMIT_WATTS=.*/POWERLIMIT_WATTS=120/' System_Config", "./bin/pxa start" }, Commands(form));
 			Assert.True(Cell(form, 0, "IP").IsEmpty);
 			Assert.Equal(Color.Tomato, Cell(form, 1, "IP"));
@@ -61,7 +61,7 @@ public class RigCommandTests : FormTest
 			form.Find<TextBox>("tb_Power").Text = "full";
 			form.Find<Button>("b_SendCoinChangeA").PerformClick();
 
-			Assert.Equal("COIN=\"Ravencoin\"\nPOWERLIMIT_WATTS=100\n", RigHome.Read("System_Config"));
+			Assert.Equal("COIN=\"RVN\"\nPOWERLIMIT_WATTS=100\n", RigHome.Read("System_Config"));
 			Assert.Equal(3, Commands(form).Length);
 		}
 	}
