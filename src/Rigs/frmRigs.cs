@@ -574,8 +574,6 @@ namespace Rigs
 
 		private void b_SendCoinChangeA_Click(object sender, EventArgs e)
 		{
-			Color yellow;
-			yellow = Color.Yellow;
 			string strCoin = Coins.coinList.FirstOrDefault(c => c.Name == cb_ccCoins.Text)?.Code ?? cb_ccCoins.Text;
 			int power = 0;
 			if (cb_sendPower.Checked) power = tb_Power.Text.ToInt32(0);
@@ -585,7 +583,7 @@ namespace Rigs
 				{
 					string ip = (string)row.Cells["IP"].Value;
 					if (cellBackColor.IsEmpty) cellBackColor = row.Cells["IP"].Style.BackColor; 
-					setColour_RigIP(ip, yellow);
+					setColour_RigIP(ip, Color.Yellow);
 					Application.DoEvents();
 					bool success = changeCoin(ip, strCoin, power);
 					if (success)
