@@ -119,10 +119,10 @@ namespace Rigs
 				SSH_Log log = new SSH_Log();
 				SSHLogs.sshLogs.Add(log);
 				Console.WriteLine("[mess] " + mess);
-				string strCommand = ssh.QuickCommand(mess, "ansi");
+				string strResponse = ssh.QuickCommand(mess, "ansi");
 				log.time = DateTime.Now;
 				log.command = mess;
-				log.returnMessage = strCommand;
+				log.returnMessage = strResponse;
 				if (!ssh.LastMethodSuccess)
 				{
 					log.errorMessage = ssh.LastErrorText;
@@ -132,7 +132,7 @@ namespace Rigs
 				}
 				pushLog(log);
 				Application.DoEvents();
-				Console.WriteLine(strCommand);
+				Console.WriteLine(strResponse);
 			}
 
 			return true;
@@ -161,10 +161,10 @@ namespace Rigs
 			SSH_Log log = new SSH_Log();
 			SSHLogs.sshLogs.Add(log);
 			Console.WriteLine("[mess] " + message);
-			string strCommand = ssh.QuickCommand(message, "ansi");
+			string strResponse = ssh.QuickCommand(message, "ansi");
 			log.time = DateTime.Now;
 			log.command = message;
-			log.returnMessage = strCommand;
+			log.returnMessage = strResponse;
 			if (!ssh.LastMethodSuccess)
 			{
 				log.errorMessage = ssh.LastErrorText;
@@ -173,7 +173,7 @@ namespace Rigs
 				return false;
 			}
 			pushLog(log);
-			Console.WriteLine(strCommand);
+			Console.WriteLine(strResponse);
 
 			return true;
 		}
