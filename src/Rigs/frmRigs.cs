@@ -433,8 +433,8 @@ namespace Rigs
 			{
 				if (dgv_eCoins.Columns[iCol].Name == "eCoin")
 				{
-					string coinName = (string)dgv_eCoins.Rows[iRow].Cells["eCoin"].EditedFormattedValue;
-					if (coinName.Trim() != "") addCoin = true;
+					string coinCode = (string)dgv_eCoins.Rows[iRow].Cells["eCoin"].EditedFormattedValue;
+					if (coinCode.Trim() != "") addCoin = true;
 				}
 			}
 		}
@@ -459,8 +459,8 @@ namespace Rigs
 			{
 				if (e.Button == MouseButtons.Right)
 				{
-					string coinName = (string)dgv_eCoins.Rows[e.RowIndex].Cells["eCoin"].Value;
-					Clipboard.SetText(coinName);
+					string coinCode = (string)dgv_eCoins.Rows[e.RowIndex].Cells["eCoin"].Value;
+					Clipboard.SetText(coinCode);
 					Console.Beep(800, 100);
 				}
 			}
